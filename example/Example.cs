@@ -1,0 +1,3 @@
+#:project ../src
+new valronex.Droid.Resource();
+System.Console.WriteLine($"{Android.Runtime.ResourceIdManager.Updates} update");
